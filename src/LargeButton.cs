@@ -39,7 +39,7 @@ namespace SelfCloudCtrls
             {
                 // Capture comes back when the pointer returns inside with the left button still
                 // held; outside it is dropped, so releasing there raises no click.
-                Capture = _captured;
+                Capture = _captured && e.Button == MouseButtons.Left;
             }
             else
             {

@@ -102,6 +102,23 @@ namespace SelfCloudCtrls.Tests
             button.PointerLeave();
             Assert.Equal(Skin("c_sub_three_normal"), Draw(button).GetPixel(2, 2));
         }
+
+        [Fact]
+        public void HoverAfterReleaseOutsideIsNotPressed()
+        {
+            TestButton button = new TestButton();
+
+            button.PointerEnter();
+            button.PointerDown(MouseButtons.Left, 20, 20);
+            button.PointerMove(MouseButtons.Left, 400, 20);
+            button.PointerLeave();
+            // The release happens outside, where this control does not see it.
+            button.PointerEnter();
+            button.PointerMove(MouseButtons.None, 20, 20);
+
+            Assert.False(button.Capture);
+            Assert.Equal(Skin("c_sub_three_over"), Draw(button).GetPixel(2, 2));
+        }
         #endregion
 
         #region click
