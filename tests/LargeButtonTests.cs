@@ -14,11 +14,30 @@ namespace SelfCloudCtrls.Tests
         /// </summary>
         class TestButton : LargeButton
         {
-            public void PointerEnter() { OnMouseEnter(EventArgs.Empty); }
-            public void PointerLeave() { OnMouseLeave(EventArgs.Empty); }
-            public void PointerDown(MouseButtons b, int x, int y) { OnMouseDown(new MouseEventArgs(b, 1, x, y, 0)); }
-            public void PointerMove(MouseButtons b, int x, int y) { OnMouseMove(new MouseEventArgs(b, 0, x, y, 0)); }
-            public void PointerUp(MouseButtons b, int x, int y) { OnMouseUp(new MouseEventArgs(b, 1, x, y, 0)); }
+            public void PointerEnter()
+            {
+                OnMouseEnter(EventArgs.Empty);
+            }
+
+            public void PointerLeave()
+            {
+                OnMouseLeave(EventArgs.Empty);
+            }
+
+            public void PointerDown(MouseButtons b, int x, int y)
+            {
+                OnMouseDown(new MouseEventArgs(b, 1, x, y, 0));
+            }
+
+            public void PointerMove(MouseButtons b, int x, int y)
+            {
+                OnMouseMove(new MouseEventArgs(b, 0, x, y, 0));
+            }
+
+            public void PointerUp(MouseButtons b, int x, int y)
+            {
+                OnMouseUp(new MouseEventArgs(b, 1, x, y, 0));
+            }
         }
 
         static readonly ResourceManager skins = new ResourceManager("SelfCloudCtrls.Properties.Resources", typeof(LargeButton).Assembly);
