@@ -112,6 +112,8 @@ namespace SelfCloudCtrls
             // Text longer than its panel rectangle ends in an ellipsis rather than spilling past
             // it.
             sf.Trimming = StringTrimming.EllipsisCharacter;
+            SolidBrush titleBrush = new SolidBrush(titleColor);
+            SolidBrush descBrush = new SolidBrush(descColor);
 
             if (status == ButtonState.Normal)
             {
@@ -140,22 +142,28 @@ namespace SelfCloudCtrls
             {
                 // The hidden panels serve only as layout boxes; their anchors make the text
                 // rectangles stretch with the control's width.
-                e.Graphics.DrawString(PrimaryText, primaryFont, new SolidBrush(titleColor), new Rectangle(panelTitle.Left, panelTitle.Top, panelTitle.Width, panelTitle.Height), sf);
+                e.Graphics.DrawString(PrimaryText, primaryFont, titleBrush, new Rectangle(panelTitle.Left, panelTitle.Top, panelTitle.Width, panelTitle.Height), sf);
             }
             else
             {
                 // The narrow skin moves the text 5 pixels left, as the icon moves from x=7 to x=5.
-                e.Graphics.DrawString(PrimaryText, primaryFont, new SolidBrush(titleColor), new Rectangle(panelTitle.Left - 5, panelTitle.Top, panelTitle.Width, panelTitle.Height), sf);
+                e.Graphics.DrawString(PrimaryText, primaryFont, titleBrush, new Rectangle(panelTitle.Left - 5, panelTitle.Top, panelTitle.Width, panelTitle.Height), sf);
             }
 
             if (Width > 210)
             {
-                e.Graphics.DrawString(SecondaryText, secondaryFont, new SolidBrush(descColor), new Rectangle(panelDesc.Left, panelDesc.Top, panelDesc.Width, panelDesc.Height), sf);
+                e.Graphics.DrawString(SecondaryText, secondaryFont, descBrush, new Rectangle(panelDesc.Left, panelDesc.Top, panelDesc.Width, panelDesc.Height), sf);
             }
             else
             {
-                e.Graphics.DrawString(SecondaryText, secondaryFont, new SolidBrush(descColor), new Rectangle(panelDesc.Left - 5, panelDesc.Top, panelDesc.Width, panelDesc.Height), sf);
+                e.Graphics.DrawString(SecondaryText, secondaryFont, descBrush, new Rectangle(panelDesc.Left - 5, panelDesc.Top, panelDesc.Width, panelDesc.Height), sf);
             }
+
+            titleBrush.Dispose();
+            descBrush.Dispose();
+            sf.Dispose();
+            primaryFont.Dispose();
+            secondaryFont.Dispose();
         }
         #endregion
 
