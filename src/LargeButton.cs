@@ -102,7 +102,8 @@ namespace SelfCloudCtrls
             Color titleColor = Color.FromArgb(80, 80, 80);
             Color descColor = Color.FromArgb(145, 145, 145);
 
-            // ImageIndex must fall within iconImageList, which holds nine images (0 to 8).
+            // ImageIndex must fall within iconImageList, which holds nine images (0 to 8); each read
+            // of Images gives a new copy.
             Image image = iconImageList.Images[ImageIndex];
 
             Font primaryFont = new Font("MS Shell Dlg 2", 16, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -164,6 +165,7 @@ namespace SelfCloudCtrls
             sf.Dispose();
             primaryFont.Dispose();
             secondaryFont.Dispose();
+            image.Dispose();
         }
         #endregion
 
